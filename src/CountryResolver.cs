@@ -12,6 +12,10 @@ public static partial class CountryResolver
 	{
 		CountryResolver.edy();
 	}
+	private static void edy()
+	{
+		CountryResolver.CountryIds = new Dictionary<string, int>();
+	}
 	public static Country ResolveCountry(string name, string fallbackName, Game game)
 	{
 		// Kept when no name is registered or the id matches neither table.

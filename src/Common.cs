@@ -1,0 +1,6 @@
+namespace PCM_Explorer
+{
+	public static class Common
+	{
+	}
+}
